@@ -1,0 +1,25 @@
+namespace System.Runtime {
+    [global::System.Serializable]
+    internal class FatalException : global::System.SystemException {
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public void tEventDescriptor(object message) {
+            base.tEventDescriptor(message);
+        }
+    }
+    internal static class uency {
+        /// <summary>
+        /// Building the delegate is left entirely to AssertHelper.medOut, and the description is
+        /// passed to it unchanged.
+        /// </summary>
+        public static global::System.Action<global::System.AsyncCallback, global::System.cResult> ut(object description) {
+            return AssertHelper.medOut(description);
+        }
+        [global::System.Serializable]
+        private class FatalInternalException : global::System.Runtime.uency.InternalException {
+            [global::System.Runtime.CompilerServices.SpecialName]
+            public void tEventDescriptor(object description) {
+                base.tEventDescriptor(description);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace bleInstanceFields {
+    internal class DiagnosticTraceSource : global::rectlyExposeMethodsWithLinkDemands.TraceSource {
+        /// <summary>
+        /// This SpecialName member passes the name unchanged to the base implementation.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal void tEventDescriptor(object name) {
+            base.tEventDescriptor(name);
+        }
+    }
+}
