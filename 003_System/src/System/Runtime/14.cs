@@ -15,6 +15,9 @@ namespace System.Runtime {
             return AssertHelper.medOut(description);
         }
         [global::System.Serializable]
+        internal class InternalException : global::System.SystemException {
+        }
+        [global::System.Serializable]
         private class FatalInternalException : global::System.Runtime.uency.InternalException {
             [global::System.Runtime.CompilerServices.SpecialName]
             public void tEventDescriptor(object description) {

@@ -1,0 +1,6 @@
+namespace Annotation
+{
+    internal interface ert
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace System.Runtime {
+    internal static class AssertHelper {
+        public static global::System.Action<global::System.AsyncCallback, global::System.cResult> medOut(object description) {
+            return (callback, result) => {
+                if (!result.IsCompleted) {
+                    var exception = new global::System.Runtime.FatalException();
+                    exception.tEventDescriptor(description);
+                    throw exception;
+                }
+                callback(result);
+            };
+        }
+    }
+}

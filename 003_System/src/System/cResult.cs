@@ -1,0 +1,4 @@
+namespace System {
+    internal interface cResult : global::System.IAsyncResult {
+    }
+}

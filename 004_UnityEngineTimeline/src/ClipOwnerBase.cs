@@ -1,0 +1,6 @@
+namespace UnityEngine.Timeline
+{
+    public abstract class ClipOwnerBase
+    {
+    }
+}

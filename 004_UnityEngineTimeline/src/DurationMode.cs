@@ -1,0 +1,6 @@
+namespace UnityEngine.Timeline
+{
+    public enum DurationMode
+    {
+    }
+}
