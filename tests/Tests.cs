@@ -45,7 +45,7 @@ public class Tests
         Assert.True(typeof(ITimelineClipAsset).IsAssignableFrom(typeof(ClipBase)));
     }
 
-    class Result : cResult
+    class Result : IAsyncResult
     {
         public bool IsCompleted { get; set; }
         public object AsyncState => null;

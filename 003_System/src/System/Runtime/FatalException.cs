@@ -11,7 +11,7 @@ namespace System.Runtime {
         /// Building the delegate is left entirely to AssertHelper.medOut, and the description is
         /// passed to it unchanged.
         /// </summary>
-        public static global::System.Action<global::System.AsyncCallback, global::System.cResult> ut(object description) {
+        public static global::System.Action<global::System.AsyncCallback, global::System.IAsyncResult> ut(object description) {
             return AssertHelper.medOut(description);
         }
         [global::System.Serializable]

@@ -1,4 +1,0 @@
-namespace System {
-    internal interface cResult : global::System.IAsyncResult {
-    }
-}
