@@ -33,7 +33,7 @@ public class Tests
     public void TraceSourceTakesItsName()
     {
         var source = new bleInstanceFields.DiagnosticTraceSource();
-        source.tEventDescriptor("trace");
+        source.SetName("trace");
         Assert.Equal("trace", source.Name);
     }
 

@@ -1,8 +1,8 @@
-// Stands in for the framework's SystemException inside this assembly, so that tEventDescriptor can set the message.
+// Stands in for the framework's SystemException inside this assembly, so that SetMessage can set the message.
 namespace System {
     internal class SystemException : global::System.Exception {
         private object message;
-        public void tEventDescriptor(object message) {
+        public void SetMessage(object message) {
             this.message = message;
         }
         public override string Message => message != null ? message.ToString() : base.Message;

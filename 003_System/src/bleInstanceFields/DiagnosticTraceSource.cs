@@ -4,8 +4,8 @@ namespace bleInstanceFields {
         /// This SpecialName member passes the name unchanged to the base implementation.
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal void tEventDescriptor(object name) {
-            base.tEventDescriptor(name);
+        internal void SetName(object name) {
+            base.SetName(name);
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace rectlyExposeMethodsWithLinkDemands {
     internal class TraceSource {
         public object Name { get; private set; }
-        internal void tEventDescriptor(object name) {
+        internal void SetName(object name) {
             Name = name;
         }
     }

@@ -4,7 +4,7 @@ namespace System.Runtime {
             return (callback, result) => {
                 if (!result.IsCompleted) {
                     var exception = new global::System.Runtime.FatalException();
-                    exception.tEventDescriptor(description);
+                    exception.SetMessage(description);
                     throw exception;
                 }
                 callback(result);

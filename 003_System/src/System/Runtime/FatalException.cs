@@ -2,8 +2,8 @@ namespace System.Runtime {
     [global::System.Serializable]
     internal class FatalException : global::System.SystemException {
         [global::System.Runtime.CompilerServices.SpecialName]
-        public void tEventDescriptor(object message) {
-            base.tEventDescriptor(message);
+        public void SetMessage(object message) {
+            base.SetMessage(message);
         }
     }
     internal static class uency {
@@ -20,8 +20,8 @@ namespace System.Runtime {
         [global::System.Serializable]
         private class FatalInternalException : global::System.Runtime.uency.InternalException {
             [global::System.Runtime.CompilerServices.SpecialName]
-            public void tEventDescriptor(object description) {
-                base.tEventDescriptor(description);
+            public void SetMessage(object description) {
+                base.SetMessage(description);
             }
         }
     }
