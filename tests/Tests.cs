@@ -19,7 +19,7 @@ public class Tests
     [Fact]
     public void AssertDelegateCallsBackOnlyWhenCompleted()
     {
-        var assert = uency.ut("not done");
+        var assert = uency.AssertCompleted("not done");
         IAsyncResult seen = null;
         var done = new Result { IsCompleted = true };
         assert(r => seen = r, done);

@@ -8,11 +8,11 @@ namespace System.Runtime {
     }
     internal static class uency {
         /// <summary>
-        /// Building the delegate is left entirely to AssertHelper.medOut, and the description is
+        /// Building the delegate is left entirely to AssertHelper.AssertCompleted, and the description is
         /// passed to it unchanged.
         /// </summary>
-        public static global::System.Action<global::System.AsyncCallback, global::System.IAsyncResult> ut(object description) {
-            return AssertHelper.medOut(description);
+        public static global::System.Action<global::System.AsyncCallback, global::System.IAsyncResult> AssertCompleted(object description) {
+            return AssertHelper.AssertCompleted(description);
         }
         [global::System.Serializable]
         internal class InternalException : global::System.SystemException {
